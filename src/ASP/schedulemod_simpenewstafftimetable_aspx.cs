@@ -774,5 +774,262 @@ namespace ASP {
             target.Text = System.Convert.ToString(this.Eval("TT_8"), System.Globalization.CultureInfo.CurrentCulture);
 
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control121(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.LinkButton __ctrl2;
+            __ctrl2 = this.__BuildControl__control122();
+            __parser.AddParsedSubObject(__ctrl2);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.Label __ctrl3;
+            __ctrl3 = this.__BuildControl__control123();
+            __parser.AddParsedSubObject(__ctrl3);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.Label __ctrl4;
+            __ctrl4 = this.__BuildControl__control124();
+            __parser.AddParsedSubObject(__ctrl4);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control120() {
+
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+
+
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control121), null);
+
+            __ctrl.HeaderText = "Period 8";
+            __ctrl.Visible = false;
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControl__control127() {
+
+            System.Web.UI.WebControls.LinkButton __ctrl = new System.Web.UI.WebControls.LinkButton();
+
+     __ctrl.TemplateControl = this;
+
+     __ctrl.ApplyStyleSheetSkin(this.Page);
+
+            __ctrl.ID = "lnkPeriod_9";
+            __ctrl.ForeColor = System.Drawing.Color.Blue;
+            __ctrl.Font.Underline = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control127);
+            __ctrl.Click += new System.EventHandler(this.lnkAttMark);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control127(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.LinkButton target = ((System.Web.UI.WebControls.LinkButton)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+
+            target.Text = System.Convert.ToString(this.Eval("P9Val"), System.Globalization.CultureInfo.CurrentCulture);
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control128() {
+
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+
+     __ctrl.TemplateControl = this;
+
+     __ctrl.ApplyStyleSheetSkin(this.Page);
+
+            __ctrl.ID = "lblPeriod_9";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control128);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control128(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+
+            target.Text = System.Convert.ToString(this.Eval("P9Val"), System.Globalization.CultureInfo.CurrentCulture);
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control129() {
+
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+
+     __ctrl.TemplateControl = this;
+
+     __ctrl.ApplyStyleSheetSkin(this.Page);
+
+            __ctrl.ID = "lblTT_9";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control129);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control129(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+
+            target.Text = System.Convert.ToString(this.Eval("TT_9"), System.Globalization.CultureInfo.CurrentCulture);
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control126(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.LinkButton __ctrl2;
+            __ctrl2 = this.__BuildControl__control127();
+            __parser.AddParsedSubObject(__ctrl2);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.Label __ctrl3;
+            __ctrl3 = this.__BuildControl__control128();
+            __parser.AddParsedSubObject(__ctrl3);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.Label __ctrl4;
+            __ctrl4 = this.__BuildControl__control129();
+            __parser.AddParsedSubObject(__ctrl4);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control125() {
+
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+
+
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control126), null);
+
+            __ctrl.HeaderText = "Period 9";
+            __ctrl.Visible = false;
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControl__control132() {
+
+            System.Web.UI.WebControls.LinkButton __ctrl = new System.Web.UI.WebControls.LinkButton();
+
+     __ctrl.TemplateControl = this;
+
+     __ctrl.ApplyStyleSheetSkin(this.Page);
+
+            __ctrl.ID = "lnkPeriod_10";
+            __ctrl.ForeColor = System.Drawing.Color.Blue;
+            __ctrl.Font.Underline = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control132);
+            __ctrl.Click += new System.EventHandler(this.lnkAttMark);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control132(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.LinkButton target = ((System.Web.UI.WebControls.LinkButton)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+
+            target.Text = System.Convert.ToString(this.Eval("P10Val"), System.Globalization.CultureInfo.CurrentCulture);
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control133() {
+
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+
+     __ctrl.TemplateControl = this;
+
+     __ctrl.ApplyStyleSheetSkin(this.Page);
+
+            __ctrl.ID = "lblPeriod_10";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control133);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control133(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+
+            target.Text = System.Convert.ToString(this.Eval("P10Val"), System.Globalization.CultureInfo.CurrentCulture);
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control134() {
+
+            System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
+
+     __ctrl.TemplateControl = this;
+
+     __ctrl.ApplyStyleSheetSkin(this.Page);
+
+            __ctrl.ID = "lblTT_10";
+            __ctrl.Visible = false;
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control134);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control134(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+
+            target.Text = System.Convert.ToString(this.Eval("TT_10"), System.Globalization.CultureInfo.CurrentCulture);
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control131(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.LinkButton __ctrl2;
+            __ctrl2 = this.__BuildControl__control132();
+            __parser.AddParsedSubObject(__ctrl2);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.Label __ctrl3;
+            __ctrl3 = this.__BuildControl__control133();
+            __parser.AddParsedSubObject(__ctrl3);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+            System.Web.UI.WebControls.Label __ctrl4;
+            __ctrl4 = this.__BuildControl__control134();
+            __parser.AddParsedSubObject(__ctrl4);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control130() {
+
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+
+
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control131), null);
+
+            __ctrl.HeaderText = "Period 10";
+            __ctrl.Visible = false;
+            return __ctrl;
+        }
+
     }
 }

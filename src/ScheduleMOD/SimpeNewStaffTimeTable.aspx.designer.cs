@@ -905,5 +905,99 @@ this.btnCancel = @__ctrl;
             @__ctrl.Click += new System.EventHandler(this.btnCancel_OnClick);
             return @__ctrl;
         }
+        
+        [DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlpnlAlert() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+this.pnlAlert = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "pnlAlert";
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCode()]
+        private global::AjaxControlToolkit.ModalPopupExtender @__BuildControlalert2PopUp() {
+            global::AjaxControlToolkit.ModalPopupExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.ModalPopupExtender();
+this.alert2PopUp = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "alert2PopUp";
+            @__ctrl.TargetControlID = "HiddenField1";
+            @__ctrl.PopupControlID = "pnlAlert";
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.HiddenField @__BuildControlHiddenField1() {
+            global::System.Web.UI.WebControls.HiddenField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.HiddenField();
+this.HiddenField1 = @__ctrl;
+            @__ctrl.ID = "HiddenField1";
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlPanel1() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+this.Panel1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Panel1";
+            @__ctrl.BackColor = System.Drawing.Color.White;
+            @__ctrl.BorderColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
+ System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl)); 
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <table style=\"width: 100%; padding: 5px;\">\r\n                <tr>\r\n                    "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1 = this.@__BuildControltdCaption();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Image @__ctrl2 = this.@__BuildControlimgInfo();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label @__ctrl3 = this.@__BuildControllblErrmsg();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td colspan=\"2\" align=\"center\">\r\n                        "));
+            System.Web.UI.WebControls.Label @__ctrl4 = this.@__BuildControlLabel5();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td colspan=\"2\" align=\"center\">\r\n                        "));
+            System.Web.UI.WebControls.Button @__ctrl5 = this.@__BuildControlbtnUpdate();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Button @__ctrl6 = this.@__BuildControlbtnReplace();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Button @__ctrl7 = this.@__BuildControlbtnCancel();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n            </table>\r\n        "));
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCode()]
+        private global::AjaxControlToolkit.ModalPopupExtender @__BuildControlModalPopupExtender1() {
+            global::AjaxControlToolkit.ModalPopupExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.ModalPopupExtender();
+this.ModalPopupExtender1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ModalPopupExtender1";
+            @__ctrl.TargetControlID = "HiddenField2";
+            @__ctrl.PopupControlID = "Panel1";
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.HiddenField @__BuildControlHiddenField2() {
+            global::System.Web.UI.WebControls.HiddenField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.HiddenField();
+this.HiddenField2 = @__ctrl;
+            @__ctrl.ID = "HiddenField2";
+            return @__ctrl;
+        }
     }
 }

@@ -8,6 +8,55 @@ namespace ASP
     {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblAlertMsg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+                @__ctrl = new System.Web.UI.WebControls.Label();
+                lblAlertMsg = @__ctrl;
+                @__ctrl.ApplyStyleSheetSkin(this);
+                @__ctrl.ID = "lblAlertMsg";
+                @__ctrl.ForeColor = System.Drawing.Color.Red;
+                @__ctrl.Font.Names = new string[] {
+                        "Book Antiqua"};
+                @__ctrl.Font.Bold = true;
+                @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
+        return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnPopAlertClose() {
+            System.Web.UI.WebControls.Button @__ctrl;
+                @__ctrl = new System.Web.UI.WebControls.Button();
+                btnPopAlertClose = @__ctrl;
+                @__ctrl.ApplyStyleSheetSkin(this);
+                @__ctrl.ID = "btnPopAlertClose";
+                @__ctrl.CssClass = " textbox btn1 textbox1";
+                ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 28px; width: 65px;");
+                @__ctrl.Text = "Ok";
+                @__ctrl.Click += new System.EventHandler(this.btnPopAlertClose_Click);
+        return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv1() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+                div1 = @__ctrl;
+                @__ctrl.TemplateControl = this;
+                @__ctrl.ID = "div1";
+        return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv3() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+                div3 = @__ctrl;
+                @__ctrl.TemplateControl = this;
+                @__ctrl.ID = "div3";
+        return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivPopAlertContent() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
         #line 8556 "..\..\ScheduleMOD\simpenewstafftimetable.aspx"
@@ -2007,10 +2056,6 @@ namespace __ASP {
     internal class FastObjectFactory_app_web_iatuz02r {
         
         private FastObjectFactory_app_web_iatuz02r() {
-        }
-        
-        private static object Create_ASP_schedulemod_batchallocation_aspx() {
-            return new ASP.schedulemod_batchallocation_aspx();
         }
         
         private static object Create_ASP_schedulemod_simpenewstafftimetable_aspx() {

@@ -475,6 +475,104 @@ namespace ASP {
             return __ctrl;
         }
         
+        private void __BuildControl__control79(System.Web.UI.WebControls.DataControlFieldCollection __ctrl) {
+            System.Web.UI.WebControls.TemplateField __ctrl1;
+            __ctrl1 = this.__BuildControl__control80();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.TemplateField __ctrl2;
+            __ctrl2 = this.__BuildControl__control85();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.WebControls.TemplateField __ctrl3;
+            __ctrl3 = this.__BuildControl__control90();
+            __ctrl.Add(__ctrl3);
+            System.Web.UI.WebControls.TemplateField __ctrl4;
+            __ctrl4 = this.__BuildControl__control95();
+            __ctrl.Add(__ctrl4);
+            System.Web.UI.WebControls.TemplateField __ctrl5;
+            __ctrl5 = this.__BuildControl__control100();
+            __ctrl.Add(__ctrl5);
+            System.Web.UI.WebControls.TemplateField __ctrl6;
+            __ctrl6 = this.__BuildControl__control105();
+            __ctrl.Add(__ctrl6);
+            System.Web.UI.WebControls.TemplateField __ctrl7;
+            __ctrl7 = this.__BuildControl__control110();
+            __ctrl.Add(__ctrl7);
+            System.Web.UI.WebControls.TemplateField __ctrl8;
+            __ctrl8 = this.__BuildControl__control115();
+            __ctrl.Add(__ctrl8);
+            System.Web.UI.WebControls.TemplateField __ctrl9;
+            __ctrl9 = this.__BuildControl__control120();
+            __ctrl.Add(__ctrl9);
+            System.Web.UI.WebControls.TemplateField __ctrl10;
+            __ctrl10 = this.__BuildControl__control125();
+            __ctrl.Add(__ctrl10);
+            System.Web.UI.WebControls.TemplateField __ctrl11;
+            __ctrl11 = this.__BuildControl__control130();
+            __ctrl.Add(__ctrl11);
+        }
+        
+        private System.Web.UI.WebControls.GridView __BuildControlgridPrint() {
+            System.Web.UI.WebControls.GridView __ctrl;
+            __ctrl = new System.Web.UI.WebControls.GridView();
+            this.gridPrint = __ctrl;
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "gridPrint";
+            __ctrl.AutoGenerateColumns = false;
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            __ctrl.BackColor = System.Drawing.Color.White;
+            this.__BuildControl__control79(__ctrl.Columns);
+            return __ctrl;
+        }
+        
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlprintdiv() {
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.printdiv = __ctrl;
+            __ctrl.TemplateControl = this;
+            __ctrl.ID = "printdiv";
+            __ctrl.Visible = false;
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <table style=\"width: 100%;\">\r\n                <tr>\r\n                    <td rowspan=\"6\" style=\"width: 110px;\">\r\n                        "));
+            System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = this.__BuildControlimgLeftLogo2();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td align=\"center\">\r\n                        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2;
+            __ctrl2 = this.__BuildControlspCollegeName();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td align=\"center\">\r\n                        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3;
+            __ctrl3 = this.__BuildControlspAddr();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td align=\"center\">\r\n                        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl4;
+            __ctrl4 = this.__BuildControlspReportName();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td align=\"center\">\r\n                        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl5;
+            __ctrl5 = this.__BuildControlspDegreeName();
+            __parser.AddParsedSubObject(__ctrl5);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl6;
+            __ctrl6 = this.__BuildControlspProgremme();
+            __parser.AddParsedSubObject(__ctrl6);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td align=\"center\">\r\n                        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl7;
+            __ctrl7 = this.__BuildControlspSem();
+            __parser.AddParsedSubObject(__ctrl7);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl8;
+            __ctrl8 = this.__BuildControlspSection();
+            __parser.AddParsedSubObject(__ctrl8);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n            </table>\r\n            "));
+            System.Web.UI.WebControls.GridView __ctrl9;
+            __ctrl9 = this.__BuildControlgridPrint();
+            __parser.AddParsedSubObject(__ctrl9);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            return __ctrl;
+        }
+        
         private System.Web.UI.WebControls.Label __BuildControl__control82() {
             System.Web.UI.WebControls.Label __ctrl;
             __ctrl = new System.Web.UI.WebControls.Label();

@@ -1,0 +1,35 @@
+// Stand-in for AjaxControlToolkit (not served by NuGet): the base of the page's extenders.
+// It finds the target control and registers the extender's browser script through the
+// ScriptManager, so that the script also runs after an UpdatePanel's partial postback.
+using System;
+using System.Web.UI;
+
+namespace AjaxControlToolkit
+{
+    public abstract class ExtenderControlBase : Control
+    {
+        public string TargetControlID { get; set; }
+
+        protected Control FindSibling(string id)
+        {
+            return NamingContainer.FindControl(id);
+        }
+
+        protected abstract string GetScript(string targetClientID);
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            Control target = FindSibling(TargetControlID);
+            if (target == null || !target.Visible)
+                return;
+            ScriptManager.RegisterStartupScript(this, GetType(), ClientID,
+                "(function(){" + GetScript(target.ClientID) + "})();", true);
+        }
+
+        protected static string Quote(string value)
+        {
+            return "'" + (value ?? "").Replace("\\", "\\\\").Replace("'", "\\'") + "'";
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for AjaxControlToolkit's PopupControlExtender: the popup control stays hidden until
+// the target is clicked, then shows under it; a click elsewhere hides it again.
+namespace AjaxControlToolkit
+{
+    public enum PopupControlPopupPosition
+    {
+        Center,
+        Top,
+        Left,
+        Bottom,
+        Right
+    }
+
+    public class PopupControlExtender : ExtenderControlBase
+    {
+        public string PopupControlID { get; set; }
+
+        public PopupControlPopupPosition Position { get; set; }
+
+        protected override string GetScript(string targetClientID)
+        {
+            string popupClientID = FindSibling(PopupControlID).ClientID;
+            return "var t=document.getElementById(" + Quote(targetClientID) + "),p=document.getElementById(" + Quote(popupClientID) + "),k='pce_'+p.id;" +
+                "p.style.position='absolute';p.style.zIndex=1000;p.style.overflow='auto';p.style.background='#fff';p.style.border='1px solid #999';" +
+                "function show(){p.style.left=t.offsetLeft+'px';p.style.top=(t.offsetTop+t.offsetHeight)+'px';p.style.display='block';window[k]=true;}" +
+                "function hide(){p.style.display='none';window[k]=false;}" +
+                "if(window[k])show();else hide();" +
+                "t.addEventListener('click',function(e){e.stopPropagation();show();});" +
+                "p.addEventListener('click',function(e){e.stopPropagation();});" +
+                "document.addEventListener('click',function(){if(document.body.contains(p))hide();});";
+        }
+    }
+}
