@@ -15,7 +15,8 @@ namespace AjaxControlToolkit
             return NamingContainer.FindControl(id);
         }
 
-        protected abstract string GetScript(string targetClientID);
+        // The script runs with the target element in t; it is skipped where the target is not rendered.
+        protected abstract string GetScript();
 
         protected override void OnPreRender(EventArgs e)
         {
@@ -24,7 +25,7 @@ namespace AjaxControlToolkit
             if (target == null || !target.Visible)
                 return;
             ScriptManager.RegisterStartupScript(this, GetType(), ClientID,
-                "(function(){" + GetScript(target.ClientID) + "})();", true);
+                "(function(){var t=document.getElementById(" + Quote(target.ClientID) + ");if(!t)return;" + GetScript() + "})();", true);
         }
 
         protected static string Quote(string value)

@@ -19,14 +19,14 @@ namespace AjaxControlToolkit
 
         public string ValidChars { get; set; }
 
-        protected override string GetScript(string targetClientID)
+        protected override string GetScript()
         {
             string chars = "";
             if ((FilterType & FilterTypes.Numbers) != 0) chars += "0123456789";
             if ((FilterType & FilterTypes.UppercaseLetters) != 0) chars += "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
             if ((FilterType & FilterTypes.LowercaseLetters) != 0) chars += "abcdefghijklmnopqrstuvwxyz";
             if ((FilterType & FilterTypes.Custom) != 0) chars += ValidChars;
-            return "var t=document.getElementById(" + Quote(targetClientID) + "),ok=" + Quote(chars) + ";" +
+            return "var ok=" + Quote(chars) + ";" +
                 "t.addEventListener('keypress',function(e){if(e.key.length==1&&!e.ctrlKey&&!e.metaKey&&ok.indexOf(e.key)<0)e.preventDefault();});" +
                 "t.addEventListener('input',function(){var v=t.value.split('').filter(function(c){return ok.indexOf(c)>=0;}).join('');if(v!=t.value)t.value=v;});";
         }

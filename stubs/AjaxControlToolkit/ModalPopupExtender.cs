@@ -33,7 +33,7 @@ namespace AjaxControlToolkit
                 base.OnPreRender(e);
         }
 
-        protected override string GetScript(string targetClientID)
+        protected override string GetScript()
         {
             string popupClientID = FindSibling(PopupControlID).ClientID;
             return "var p=document.getElementById(" + Quote(popupClientID) + "),b=document.createElement('div');" +

@@ -17,10 +17,10 @@ namespace AjaxControlToolkit
 
         public PopupControlPopupPosition Position { get; set; }
 
-        protected override string GetScript(string targetClientID)
+        protected override string GetScript()
         {
             string popupClientID = FindSibling(PopupControlID).ClientID;
-            return "var t=document.getElementById(" + Quote(targetClientID) + "),p=document.getElementById(" + Quote(popupClientID) + "),k='pce_'+p.id;" +
+            return "var p=document.getElementById(" + Quote(popupClientID) + ");if(!p)return;var k='pce_'+p.id;" +
                 "p.style.position='absolute';p.style.zIndex=1000;p.style.overflow='auto';p.style.background='#fff';p.style.border='1px solid #999';" +
                 "function show(){p.style.left=t.offsetLeft+'px';p.style.top=(t.offsetTop+t.offsetHeight)+'px';p.style.display='block';window[k]=true;}" +
                 "function hide(){p.style.display='none';window[k]=false;}" +
