@@ -15,7 +15,7 @@ pg_ctlcluster 15 main start 2>/dev/null || true
 until su postgres -c "pg_isready -q"; do sleep 1; done
 psql_admin() { su postgres -c "psql -q -v ON_ERROR_STOP=1 $*"; }
 if [ "${FRESH_DB:-}" = 1 ]; then
-    psql_admin "-c 'drop database if exists stafftimetable'"
+    psql_admin "-c 'drop database if exists stafftimetable with (force)'"
 fi
 if [ -z "$(su postgres -c "psql -tAc \"select 1 from pg_roles where rolname = 'stafftimetable'\"")" ]; then
     psql_admin "-c \"create role stafftimetable login password 'stafftimetable'\""

@@ -3,13 +3,14 @@ insert into college values
   (2, 'Vivekananda Arts and Science College', '4 Lake View Street, Erode', 5, 5);
 
 insert into department values
-  (11, 1, 'Computer Science'), (12, 1, 'Mechanical'), (13, 1, 'Electronics'),
+  (11, 1, 'Computer Science'), (12, 1, 'Mechanical'), (13, 1, 'Electronics'), (14, 1, 'Physics'),
   (21, 2, 'Mathematics'), (22, 2, 'Commerce');
 
 insert into staff values
   ('S101', 'Anitha R', 1, 11), ('S102', 'Bala Murugan', 1, 11), ('S103', 'Chitra K', 1, 11),
   ('S104', 'Deepak S', 1, 11), ('S105', 'Ezhil Arasu', 1, 11), ('S106', 'Fathima B', 1, 11),
-  ('S107', 'Gopal V', 1, 11), ('S108', 'Hema Latha', 1, 11),
+  ('S107', 'Gopal V', 1, 11), ('S108', 'Hema Latha', 1, 11), ('S109', 'Indira J', 1, 11),
+  ('S110', 'Jagan M', 1, 11), ('S111', 'Kavya S', 1, 11),
   ('S121', 'Karthik P', 1, 12), ('S122', 'Lakshmi N', 1, 12),
   ('S131', 'Mohan Raj', 1, 13),
   ('S201', 'Nirmala D', 2, 21), ('S202', 'Prakash T', 2, 21),

@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Builds the page, loads a fresh database, starts the host in the background,
+# runs the tests and stops what it started.
+set -euo pipefail
+cd "$(dirname "$0")"
+FRESH_DB=1 BACKGROUND=1 ./run.sh
+stop() {
+    nginx -c "$PWD/obj/run/nginx.conf" -s stop 2>/dev/null || true
+    kill "$(cat obj/run/mono.pid)" 2>/dev/null || true
+}
+trap stop EXIT
+dotnet test tests/StaffTimeTable.Tests "$@"
