@@ -75,53 +75,46 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
         }
     }
 
+    private void BindList(ListControl list, string textField, string valueField, string query, params NpgsqlParameter[] parameters)
+    {
+        list.DataSource = GetData(query, parameters);
+        list.DataTextField = textField;
+        list.DataValueField = valueField;
+        list.DataBind();
+    }
+
     #endregion
 
     #region Filters
 
     private void BindCollege()
     {
-        ddlcollege.DataSource = GetData("select college_code, collname from college order by college_code");
-        ddlcollege.DataTextField = "collname";
-        ddlcollege.DataValueField = "college_code";
-        ddlcollege.DataBind();
+        BindList(ddlcollege, "collname", "college_code", "select college_code, collname from college order by college_code");
     }
 
     private void BindDepartment()
     {
-        ddlDept.DataSource = GetData("select dept_code, dept_name from department where college_code = @college order by dept_name",
+        BindList(ddlDept, "dept_name", "dept_code", "select dept_code, dept_name from department where college_code = @college order by dept_name",
             new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)));
-        ddlDept.DataTextField = "dept_name";
-        ddlDept.DataValueField = "dept_code";
-        ddlDept.DataBind();
     }
 
     private void BindStaff()
     {
         int dept = ddlDept.Items.Count > 0 ? Convert.ToInt32(ddlDept.SelectedValue) : 0;
-        ddlSearchOption.DataSource = GetData("select staff_code, staff_name from staff where college_code = @college and dept_code = @dept order by staff_name",
+        BindList(ddlSearchOption, "staff_name", "staff_code", "select staff_code, staff_name from staff where college_code = @college and dept_code = @dept order by staff_name",
             new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)), new NpgsqlParameter("dept", dept));
-        ddlSearchOption.DataTextField = "staff_name";
-        ddlSearchOption.DataValueField = "staff_code";
-        ddlSearchOption.DataBind();
     }
 
     private void BindSemester()
     {
-        ddlsem.DataSource = GetData("select distinct s.semester from subject s join branch b on b.branch_code = s.branch_code where b.college_code = @college order by s.semester",
+        BindList(ddlsem, "semester", "semester", "select distinct s.semester from subject s join branch b on b.branch_code = s.branch_code where b.college_code = @college order by s.semester",
             new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)));
-        ddlsem.DataTextField = "semester";
-        ddlsem.DataValueField = "semester";
-        ddlsem.DataBind();
     }
 
     private void BindBranch()
     {
-        cblBranch.DataSource = GetData("select branch_code, edu_level || ' - ' || branch_name as branch from branch where college_code = @college order by edu_level desc, branch_name",
+        BindList(cblBranch, "branch", "branch_code", "select branch_code, edu_level || ' - ' || branch_name as branch from branch where college_code = @college order by edu_level desc, branch_name",
             new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)));
-        cblBranch.DataTextField = "branch";
-        cblBranch.DataValueField = "branch_code";
-        cblBranch.DataBind();
         foreach (ListItem item in cblBranch.Items)
             item.Selected = true;
         SetBranchText();
@@ -435,11 +428,8 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
 
     protected void lnksetting_click(object sender, EventArgs e)
     {
-        DropDownList1.DataSource = GetData("select distinct edu_level from branch where college_code = @college order by edu_level desc",
+        BindList(DropDownList1, "edu_level", "edu_level", "select distinct edu_level from branch where college_code = @college order by edu_level desc",
             new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)));
-        DropDownList1.DataTextField = "edu_level";
-        DropDownList1.DataValueField = "edu_level";
-        DropDownList1.DataBind();
         BindPoint();
         divMandFee.Visible = true;
     }
@@ -449,7 +439,7 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
         gridPoint.DataSource = GetData("select distinct s.subject_type, p.points from subject s join branch b on b.branch_code = s.branch_code " +
             "left join subject_point p on p.college_code = b.college_code and p.edu_level = b.edu_level and p.subject_type = s.subject_type " +
             "where b.college_code = @college and b.edu_level = @level order by s.subject_type",
-            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)), new NpgsqlParameter("level", DropDownList1.SelectedValue ?? ""));
+            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)), new NpgsqlParameter("level", DropDownList1.SelectedValue));
         gridPoint.DataBind();
     }
 
