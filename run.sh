@@ -1,13 +1,24 @@
 #!/usr/bin/env bash
 # Builds the page, prepares PostgreSQL and serves
 # http://127.0.0.1:8080/ScheduleMOD/SimpeNewStaffTimeTable.aspx until Ctrl-C.
-# FRESH_DB=1 loads a new database; BACKGROUND=1 returns once the page answers.
+# FRESH_DB=1 loads a new database; BACKGROUND=1 returns once the page answers;
+# "./run.sh stop" stops a host started in the background.
 set -euo pipefail
 cd "$(dirname "$0")"
 ROOT="$PWD"
 PORT=9000
 RUNDIR="$ROOT/obj/run"
 mkdir -p "$RUNDIR"
+
+stop() {
+    nginx -c "$RUNDIR/nginx.conf" -s stop 2>/dev/null || true
+    [ -f "$RUNDIR/mono.pid" ] && kill "$(cat "$RUNDIR/mono.pid")" 2>/dev/null || true
+    rm -f "$RUNDIR/mono.pid"
+}
+if [ "${1:-}" = stop ]; then
+    stop
+    exit 0
+fi
 
 dotnet build src -nologo -v quiet
 
@@ -46,11 +57,6 @@ http {
 }
 CONF
 
-stop() {
-    nginx -c "$RUNDIR/nginx.conf" -s stop 2>/dev/null || true
-    [ -f "$RUNDIR/mono.pid" ] && kill "$(cat "$RUNDIR/mono.pid")" 2>/dev/null || true
-    rm -f "$RUNDIR/mono.pid"
-}
 stop
 fastcgi-mono-server4 --applications=/:"$ROOT/src" --socket=tcp:127.0.0.1:$PORT > "$RUNDIR/mono.log" 2>&1 &
 echo $! > "$RUNDIR/mono.pid"

@@ -4,9 +4,5 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 FRESH_DB=1 BACKGROUND=1 ./run.sh
-stop() {
-    nginx -c "$PWD/obj/run/nginx.conf" -s stop 2>/dev/null || true
-    kill "$(cat obj/run/mono.pid)" 2>/dev/null || true
-}
-trap stop EXIT
+trap "./run.sh stop" EXIT
 dotnet test tests/StaffTimeTable.Tests "$@"

@@ -46,7 +46,6 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
             BindBranch();
             txtFromDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
             gridTimeTable.Visible = false;
-            printdiv.Visible = false;
         }
     }
 
@@ -75,9 +74,9 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
         }
     }
 
-    private void BindList(ListControl list, string textField, string valueField, string query, params NpgsqlParameter[] parameters)
+    private void BindList(ListControl list, string textField, string valueField, DataTable data)
     {
-        list.DataSource = GetData(query, parameters);
+        list.DataSource = data;
         list.DataTextField = textField;
         list.DataValueField = valueField;
         list.DataBind();
@@ -89,32 +88,32 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
 
     private void BindCollege()
     {
-        BindList(ddlcollege, "collname", "college_code", "select college_code, collname from college order by college_code");
+        BindList(ddlcollege, "collname", "college_code", GetData("select college_code, collname from college order by college_code"));
     }
 
     private void BindDepartment()
     {
-        BindList(ddlDept, "dept_name", "dept_code", "select dept_code, dept_name from department where college_code = @college order by dept_name",
-            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)));
+        BindList(ddlDept, "dept_name", "dept_code", GetData("select dept_code, dept_name from department where college_code = @college order by dept_name",
+            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue))));
     }
 
     private void BindStaff()
     {
         int dept = ddlDept.Items.Count > 0 ? Convert.ToInt32(ddlDept.SelectedValue) : 0;
-        BindList(ddlSearchOption, "staff_name", "staff_code", "select staff_code, staff_name from staff where college_code = @college and dept_code = @dept order by staff_name",
-            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)), new NpgsqlParameter("dept", dept));
+        BindList(ddlSearchOption, "staff_name", "staff_code", GetData("select staff_code, staff_name from staff where college_code = @college and dept_code = @dept order by staff_name",
+            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)), new NpgsqlParameter("dept", dept)));
     }
 
     private void BindSemester()
     {
-        BindList(ddlsem, "semester", "semester", "select distinct s.semester from subject s join branch b on b.branch_code = s.branch_code where b.college_code = @college order by s.semester",
-            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)));
+        BindList(ddlsem, "semester", "semester", GetData("select distinct s.semester from subject s join branch b on b.branch_code = s.branch_code where b.college_code = @college order by s.semester",
+            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue))));
     }
 
     private void BindBranch()
     {
-        BindList(cblBranch, "branch", "branch_code", "select branch_code, edu_level || ' - ' || branch_name as branch from branch where college_code = @college order by edu_level desc, branch_name",
-            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)));
+        BindList(cblBranch, "branch", "branch_code", GetData("select branch_code, edu_level || ' - ' || branch_name as branch from branch where college_code = @college order by edu_level desc, branch_name",
+            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue))));
         foreach (ListItem item in cblBranch.Items)
             item.Selected = true;
         SetBranchText();
@@ -224,8 +223,8 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
     {
         DateTime date;
         TryGetDate(out date);
-        NpgsqlParameter college = new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue));
-        DataRow collegeRow = GetData("select collname, address, periods_per_day, days_per_week from college where college_code = @college", college).Rows[0];
+        DataRow collegeRow = GetData("select collname, address, periods_per_day, days_per_week from college where college_code = @college",
+            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue))).Rows[0];
         int periods = Convert.ToInt32(collegeRow["periods_per_day"]);
         int days = Convert.ToInt32(collegeRow["days_per_week"]);
 
@@ -297,10 +296,7 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
         for (int period = 1; period <= 10; period++)
         {
             CheckBoxList cbl = (CheckBoxList)e.Row.FindControl("cblPeriod" + period);
-            cbl.DataSource = dtSubject;
-            cbl.DataTextField = "subject";
-            cbl.DataValueField = "subject_no";
-            cbl.DataBind();
+            BindList(cbl, "subject", "subject_no", dtSubject);
             List<string> subjectNos = new List<string>(Convert.ToString(drv["TT_" + period]).Split(','));
             foreach (ListItem item in cbl.Items)
                 item.Selected = subjectNos.Contains(item.Value);
@@ -428,8 +424,8 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
 
     protected void lnksetting_click(object sender, EventArgs e)
     {
-        BindList(DropDownList1, "edu_level", "edu_level", "select distinct edu_level from branch where college_code = @college order by edu_level desc",
-            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue)));
+        BindList(DropDownList1, "edu_level", "edu_level", GetData("select distinct edu_level from branch where college_code = @college order by edu_level desc",
+            new NpgsqlParameter("college", Convert.ToInt32(ddlcollege.SelectedValue))));
         BindPoint();
         divMandFee.Visible = true;
     }

@@ -21,7 +21,7 @@ namespace AjaxControlToolkit
         {
             string popupClientID = FindSibling(PopupControlID).ClientID;
             return "var p=document.getElementById(" + Quote(popupClientID) + ");if(!p)return;var k='pce_'+p.id;" +
-                "p.style.position='absolute';p.style.zIndex=1000;p.style.overflow='auto';p.style.background='#fff';p.style.border='1px solid #999';" +
+                "p.style.position='absolute';p.style.zIndex=1000;" +
                 "function show(){p.style.left=t.offsetLeft+'px';p.style.top=(t.offsetTop+t.offsetHeight)+'px';p.style.display='block';window[k]=true;}" +
                 "function hide(){p.style.display='none';window[k]=false;}" +
                 "if(window[k])show();else hide();" +
