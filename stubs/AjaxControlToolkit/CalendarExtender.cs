@@ -20,7 +20,7 @@ namespace AjaxControlToolkit
                 "c.innerHTML=h+'</tr></table>';c.month=m;}" +
                 "c.onclick=function(e){e.stopPropagation();var a=e.target;if(a.tagName!='A')return;e.preventDefault();var m=c.month;" +
                 "if(a.dataset.m)draw(new Date(m.getFullYear(),m.getMonth()+(+a.dataset.m),1));else{t.value=fmt(new Date(m.getFullYear(),m.getMonth(),+a.dataset.d));c.style.display='none';}};" +
-                "t.addEventListener('click',function(e){e.stopPropagation();draw(parse(t.value));c.style.left=t.offsetLeft+'px';c.style.top=(t.offsetTop+t.offsetHeight)+'px';c.style.display='block';});" +
+                "t.addEventListener('click',function(e){e.stopPropagation();draw(parse(t.value));var r=t.getBoundingClientRect();c.style.left=(r.left+scrollX)+'px';c.style.top=(r.bottom+scrollY)+'px';c.style.display='block';});" +
                 "document.addEventListener('click',function(){c.style.display='none';});";
         }
     }
