@@ -1,10 +1,12 @@
 insert into college values
   (1, 'Sri Ganesh College of Engineering', '12 Main Road, Salem', 7, 6),
-  (2, 'Vivekananda Arts and Science College', '4 Lake View Street, Erode', 5, 5);
+  (2, 'Vivekananda Arts and Science College', '4 Lake View Street, Erode', 5, 5),
+  (3, 'Kongu Polytechnic College', '8 Station Road, Namakkal', 5, 5);
 
 insert into department values
   (11, 1, 'Computer Science'), (12, 1, 'Mechanical'), (13, 1, 'Electronics'), (14, 1, 'Physics'),
-  (21, 2, 'Mathematics'), (22, 2, 'Commerce');
+  (21, 2, 'Mathematics'), (22, 2, 'Commerce'),
+  (31, 3, 'Civil');
 
 insert into staff values
   ('S101', 'Anitha R', 1, 11), ('S102', 'Bala Murugan', 1, 11), ('S103', 'Chitra K', 1, 11),
@@ -14,11 +16,13 @@ insert into staff values
   ('S121', 'Karthik P', 1, 12), ('S122', 'Lakshmi N', 1, 12),
   ('S131', 'Mohan Raj', 1, 13),
   ('S201', 'Nirmala D', 2, 21), ('S202', 'Prakash T', 2, 21),
-  ('S221', 'Revathi M', 2, 22);
+  ('S221', 'Revathi M', 2, 22),
+  ('S301', 'Saravanan K', 3, 31);
 
 insert into branch values
   (101, 1, 'UG', 'B.E. CSE'), (102, 1, 'UG', 'B.E. Mech'), (103, 1, 'PG', 'M.E. CSE'),
-  (201, 2, 'UG', 'B.Sc. Maths'), (202, 2, 'UG', 'B.Com'), (203, 2, 'PG', 'M.Sc. Maths');
+  (201, 2, 'UG', 'B.Sc. Maths'), (202, 2, 'UG', 'B.Com'), (203, 2, 'PG', 'M.Sc. Maths'),
+  (301, 3, 'UG', 'Diploma Civil');
 
 insert into subject (branch_code, semester, subject_code, subject_name, subject_type) values
   (101, 1, 'CS101', 'Programming in C', 'Theory'),

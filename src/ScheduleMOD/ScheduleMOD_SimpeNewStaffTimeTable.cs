@@ -211,6 +211,8 @@ public partial class ScheduleMOD_SimpeNewStaffTimeTable : System.Web.UI.Page
         string message = CheckStaffAndDate();
         if (message == "" && cblBranch.SelectedIndex < 0)
             message = "Please select the branch";
+        if (message == "" && ddlsem.Items.Count == 0)
+            message = "Please select the semester";
         if (message != "")
         {
             ShowAlert(message);

@@ -10,7 +10,7 @@ public class FilterTests
     {
         var page = new PageClient();
 
-        Assert.Equal(new[] { "Sri Ganesh College of Engineering", "Vivekananda Arts and Science College" }, page.Options("ddlcollege"));
+        Assert.Equal(new[] { "Sri Ganesh College of Engineering", "Vivekananda Arts and Science College", "Kongu Polytechnic College" }, page.Options("ddlcollege"));
         Assert.Equal(new[] { "Computer Science", "Electronics", "Mechanical", "Physics" }, page.Options("ddlDept"));
         Assert.Contains("Anitha R", page.Options("ddlSearchOption"));
         Assert.Equal(new[] { "1", "2" }, page.Options("ddlsem"));

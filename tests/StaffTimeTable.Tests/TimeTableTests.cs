@@ -46,7 +46,7 @@ public class TimeTableTests
     }
 
     [Fact]
-    public void GoWithAMissingStaffBranchOrDateShowsWhatIsWrong()
+    public void GoWithAMissingStaffBranchSemesterOrDateShowsWhatIsWrong()
     {
         var page = new PageClient();
         page.Post("", "btnGo", ("ddlDept", "14"));
@@ -55,6 +55,11 @@ public class TimeTableTests
         page = new PageClient();
         page.Post("", "btnGo", ("cblBranch$0", null), ("cblBranch$1", null), ("cblBranch$2", null));
         Assert.Equal("Please select the branch", page.Text("lblAlertMsg"));
+
+        page = new PageClient();
+        page.Post("ddlcollege", null, ("ddlcollege", "3"));
+        page.Post("", "btnGo");
+        Assert.Equal("Please select the semester", page.Text("lblAlertMsg"));
 
         page = new PageClient();
         page.Post("", "btnGo", ("txtFromDate", "31/31/2026"));
